@@ -1,0 +1,10 @@
+namespace UIFramework.WinDesk.UserControls
+{
+    public enum TextInputType
+    {
+        Any,
+        Numeric,
+        HexNumeric,
+        Decimal
+    }
+}
